@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using ShiftMapper.Runtime;
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
 {
@@ -22,27 +21,27 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
         }
         public global::System.Collections.Generic.List<global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO> MapToTagDTOList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ShiftEntity.Core.Tagging.Tag> source)
         {
-            return global::ShiftMapper.Runtime.ValueConverter.ToListOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO>(source, MapToTagDTO);
+            return global::ShiftMapper.ValueConverter.ToListOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO>(source, MapToTagDTO);
         }
         public global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO[] MapToTagDTOArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ShiftEntity.Core.Tagging.Tag> source)
         {
-            return global::ShiftMapper.Runtime.ValueConverter.ToArrayOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO>(source, MapToTagDTO);
+            return global::ShiftMapper.ValueConverter.ToArrayOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO>(source, MapToTagDTO);
         }
         public global::System.Collections.Generic.HashSet<global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO> MapToTagDTOHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ShiftEntity.Core.Tagging.Tag> source)
         {
-            return global::ShiftMapper.Runtime.ValueConverter.ToHashSetOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO>(source, MapToTagDTO);
+            return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO>(source, MapToTagDTO);
         }
         public global::System.Collections.Generic.List<global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO> MapToTagListDTOList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ShiftEntity.Core.Tagging.Tag> source)
         {
-            return global::ShiftMapper.Runtime.ValueConverter.ToListOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO>(source, MapToTagListDTO);
+            return global::ShiftMapper.ValueConverter.ToListOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO>(source, MapToTagListDTO);
         }
         public global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO[] MapToTagListDTOArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ShiftEntity.Core.Tagging.Tag> source)
         {
-            return global::ShiftMapper.Runtime.ValueConverter.ToArrayOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO>(source, MapToTagListDTO);
+            return global::ShiftMapper.ValueConverter.ToArrayOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO>(source, MapToTagListDTO);
         }
         public global::System.Collections.Generic.HashSet<global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO> MapToTagListDTOHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ShiftEntity.Core.Tagging.Tag> source)
         {
-            return global::ShiftMapper.Runtime.ValueConverter.ToHashSetOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO>(source, MapToTagListDTO);
+            return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty<global::VelsaRix.ShiftEntity.Core.Tagging.Tag, global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO>(source, MapToTagListDTO);
         }
 
         public TDestination Map<TDestination>(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ShiftEntity.Core.Tagging.Tag> source) 
@@ -79,15 +78,15 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
         {
             if (source == null) throw new global::System.ArgumentNullException("source");
             if (destination == null) throw new global::System.ArgumentNullException("destination");
-            destination.ID = global::ShiftMapper.Runtime.ValueConverter.ToInvariantString<long>(source.ID);
+            destination.ID = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.ID);
             destination.Name = source.Name;
             destination.Color = source.Color;
             destination.Description = source.Description;
             destination.IntegrationID = source.IntegrationID;
             destination.CreateDate = source.CreateDate;
             destination.LastSaveDate = source.LastSaveDate;
-            destination.CreatedByUserID = global::ShiftMapper.Runtime.ValueConverter.ToInvariantString<long>(source.CreatedByUserID);
-            destination.LastSavedByUserID = global::ShiftMapper.Runtime.ValueConverter.ToInvariantString<long>(source.LastSavedByUserID);
+            destination.CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.CreatedByUserID);
+            destination.LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.LastSavedByUserID);
             destination.IsDeleted = source.IsDeleted;
             return destination;
         }
@@ -96,7 +95,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
         {
             if (source == null) throw new global::System.ArgumentNullException("source");
             if (destination == null) throw new global::System.ArgumentNullException("destination");
-            destination.ID = global::ShiftMapper.Runtime.ValueConverter.ToInvariantString<long>(source.ID);
+            destination.ID = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.ID);
             destination.Name = source.Name;
             destination.Color = source.Color;
             destination.IntegrationID = source.IntegrationID;

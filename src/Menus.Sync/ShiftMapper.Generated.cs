@@ -233,4 +233,29 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         destination.IsDeleted = source.IsDeleted;
         return destination;
     }
+
+    public VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO Map(VelsaRix.ADP.Menus.Data.Entities.Menu source, VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO destination)
+    {
+        if (source is null) throw new ArgumentNullException(nameof(source));
+        if (destination is null) throw new ArgumentNullException(nameof(destination));
+        destination.ID = ValueConverter.ToInvariantString(source.ID);
+        destination.BasicModelCode = source.BasicModelCode;
+        destination.BrandID = ValueConverter.ToInvariantString(source.BrandID);
+        destination.IsDeleted = source.IsDeleted;
+        destination.VehilceModel = (this._ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO_VehilceModel ??= Customizations.Value<VelsaRix.ADP.Menus.Data.Entities.Menu, VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO, string>("VehilceModel"))(source);
+        destination.VariantsCount = (this._ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO_VariantsCount ??= Customizations.Value<VelsaRix.ADP.Menus.Data.Entities.Menu, VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO, int>("VariantsCount"))(source);
+        return destination;
+    }
+
+    public VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel Map(VelsaRix.ADP.Menus.Data.Entities.Menu source, VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel destination)
+    {
+        if (source is null) throw new ArgumentNullException(nameof(source));
+        if (destination is null) throw new ArgumentNullException(nameof(destination));
+        destination.ID = source.ID;
+        destination.BasicModelCode = source.BasicModelCode;
+        destination.VehicleModelID = source.VehicleModelID;
+        destination.IsDeleted = source.IsDeleted;
+        destination.LastSaveDate = source.LastSaveDate;
+        return destination;
+    }
 }

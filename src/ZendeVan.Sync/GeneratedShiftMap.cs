@@ -4,7 +4,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
 {
 #nullable enable
 
-    internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.ShiftMapperBase, global::VelsaRix.ShiftMapper.IMapper
+    internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper
     {
         global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO
         {
@@ -17,7 +17,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                     BasicModelCode = source.BasicModelCode,
                     BrandID = source.BrandID.HasValue ? source.BrandID.Value.ToString() : null,
                     IsDeleted = source.IsDeleted,
-                }), global::System.Array.Empty<global::VelsaRix.ShiftMapper.MapCustomizations.NestedBinding>()));
+                }), global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
             }
         }
 
@@ -33,7 +33,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                     VehicleModelID = source.VehicleModelID,
                     IsDeleted = source.IsDeleted,
                     LastSaveDate = source.LastSaveDate,
-                }), global::System.Array.Empty<global::VelsaRix.ShiftMapper.MapCustomizations.NestedBinding>()));
+                }), global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
             }
         }
 
@@ -54,7 +54,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 throw new global::System.ArgumentNullException(nameof(source));
             return new global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel
             {
-                id = global::VelsaRix.ShiftMapper.ValueConverter.ToInvariantString<long>(source.ID),
+                id = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.ID),
                 StandaloneAllowedTime = source.StandaloneAllowedTime,
                 IsDeleted = source.IsDeleted,
                 BasicModelCode = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_BasicModelCode ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_BasicModelCode = base.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel, string>("BasicModelCode")))(source),
@@ -62,7 +62,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 VariantID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_VariantID ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_VariantID = base.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel, long>("VariantID")))(source),
                 HasReplacementItem = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_HasReplacementItem ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_HasReplacementItem = base.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel, bool>("HasReplacementItem")))(source),
                 ReplacementItemDeleted = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_ReplacementItemDeleted ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_ReplacementItemDeleted = base.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel, bool>("ReplacementItemDeleted")))(source),
-                Parts = global::VelsaRix.ShiftMapper.ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItemPart, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemPartCosmosModel>(source.Parts, item => MapToMenuItemPartCosmosModel(item)),
+                Parts = global::ShiftMapper.ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItemPart, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemPartCosmosModel>(source.Parts, item => MapToMenuItemPartCosmosModel(item)),
             };
         }
 
@@ -92,32 +92,32 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
 
         public global::System.Collections.Generic.List<global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel> MapToMenuItemCosmosModelList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem> source)
         {
-            return global::VelsaRix.ShiftMapper.ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel>(source, MapToMenuItemCosmosModel);
+            return global::ShiftMapper.ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel>(source, MapToMenuItemCosmosModel);
         }
 
         public global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel[] MapToMenuItemCosmosModelArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem> source)
         {
-            return global::VelsaRix.ShiftMapper.ValueConverter.ToArrayOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel>(source, MapToMenuItemCosmosModel);
+            return global::ShiftMapper.ValueConverter.ToArrayOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel>(source, MapToMenuItemCosmosModel);
         }
 
         public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel> MapToMenuItemCosmosModelHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem> source)
         {
-            return global::VelsaRix.ShiftMapper.ValueConverter.ToHashSetOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel>(source, MapToMenuItemCosmosModel);
+            return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel>(source, MapToMenuItemCosmosModel);
         }
 
         public global::System.Collections.Generic.List<global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel> MapToMenuItemDuckDBModelList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem> source)
         {
-            return global::VelsaRix.ShiftMapper.ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel>(source, MapToMenuItemDuckDBModel);
+            return global::ShiftMapper.ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel>(source, MapToMenuItemDuckDBModel);
         }
 
         public global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel[] MapToMenuItemDuckDBModelArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem> source)
         {
-            return global::VelsaRix.ShiftMapper.ValueConverter.ToArrayOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel>(source, MapToMenuItemDuckDBModel);
+            return global::ShiftMapper.ValueConverter.ToArrayOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel>(source, MapToMenuItemDuckDBModel);
         }
 
         public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel> MapToMenuItemDuckDBModelHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem> source)
         {
-            return global::VelsaRix.ShiftMapper.ValueConverter.ToHashSetOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel>(source, MapToMenuItemDuckDBModel);
+            return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemDuckDBModel>(source, MapToMenuItemDuckDBModel);
         }
 
         public TDestination Map<TDestination>(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem> source)

@@ -122,8 +122,8 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
             LabourDescription = source.LabourDescription,
             CreateDate = source.CreateDate,
             LastSaveDate = source.LastSaveDate,
-            CreatedByUserID = ValueConverter.ToInvariantString((long)source.CreatedByUserID),
-            LastSavedByUserID = ValueConverter.ToInvariantString((long)source.LastSavedByUserID),
+            CreatedByUserID = ValueConverter.ToInvariantString(source.CreatedByUserID),
+            LastSavedByUserID = ValueConverter.ToInvariantString(source.LastSavedByUserID),
             IsDeleted = source.IsDeleted,
         };
     }

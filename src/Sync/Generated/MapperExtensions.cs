@@ -1,7 +1,6 @@
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync;
 
 using global::VelsaRix.ADP.Menus.Data.Entities;
-using global::VelsaRix.ADP.Menus.Data.Entities.Sales.MenuVariant;
 using global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant;
 using global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem;
 using global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval;

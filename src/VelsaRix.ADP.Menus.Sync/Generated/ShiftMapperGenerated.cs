@@ -1,8 +1,4 @@
 #pragma warning disable
-using VelsaRix.ADP.Menus.Data.DataServices.SignalR.Presentation;
-using VelsaRix.ADP.Menus.Data.DataServices.SignalR.PushAll.Presentation;
-using VelsaRix.ADP.Menus.Data.DataServices.SignalR.StaggeredPushAll.Presentation;
-using VelsaRix.ADP.Menus.Data.DataServices.SignalR.StaggeredPushIncremental.Presentation;
 using VelsaRix.ADP.Menus.Data.DataServices;
 using VelsaRix.ADP.Menus.Data.Entities;
 using System;

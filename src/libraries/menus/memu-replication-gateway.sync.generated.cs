@@ -5,8 +5,22 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Linq.Expressions;
 
-sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::VelsaRix.ADP.Menus.Sync.IMapper
+sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::Menus.Sync.Mappers.IMapper
 {
+    public global::VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO MapToLabourDetailsDTO(global::VelsaRix.ADP.Menus.Data.Entities.VehicleModelLabourDetails source)
+    {
+        if ((object)source == null)
+        {
+            throw new global::System.ArgumentNullException(nameof(source));
+        }
+        return new global::VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO()
+        {
+            ServiceIntervalGroupID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ServiceIntervalGroupID),
+            AllowedTime = source.AllowedTime,
+            Consumable = source.Consumable
+        };
+    }
+
     public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Data.Entities.VehicleModelLabourDetails source)
     {
         if ((object)source == null)

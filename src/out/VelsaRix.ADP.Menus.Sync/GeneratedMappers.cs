@@ -4,7 +4,7 @@
 // the code is regenerated.
 // </auto-generated>
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync {
-    internal sealed partial class GeneratedMapper : global::ShiftMapperBase, global::IMapper {
+    internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper {
         public global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant Map(
             global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant source,
             global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant destination) {

@@ -1,5 +1,4 @@
-using ShiftMapper.MapCustomizations;
-using ShiftMapper.ValueConversion;
+using static ShiftMapper.MapCustomizations;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,7 +4,7 @@
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
 {
-    internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::VelsaRix.ADP.Menus.Sync.Mappers.IMapper
+    internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::Menus.Sync.Mappers.IMapper
     {
         public global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionDTO MapToMenuVersionDTO(global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion source)
         {

@@ -2,14 +2,14 @@
 #nullable enable
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
 {
-    internal sealed partial class GeneratedMapper : ShiftMapperBase, global::IMapper
+    internal sealed partial class GeneratedMapper : ShiftMapperBase, global::ShiftMapper.IMapper
     {
         public global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel MapToMenuVariantCosmosModel(global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant source)
         {
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             return new global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel
             {
-                id = global::ShiftMapper.Runtime.ValueConverter.ToInvariantString<global::System.Int64>(source.ID),
+                id = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(source.ID),
                 MenuPrefix = source.MenuPrefix,
                 MenuPostfix = source.MenuPostfix,
                 StandaloneMenuPrefix = source.StandaloneMenuPrefix,
@@ -61,35 +61,35 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
             throw new global::System.InvalidOperationException("ShiftMapper: no map registered from 'VelsaRix.ADP.Menus.Data.Entities.MenuVariant' to '" + typeof(TDestination) + "'. Add CreateMap<Source, Destination>() in your mapper's constructor.");
         }
 
-        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> MapToMenuVariantList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToListOrEmpty(source, MapToMenuVariant); }
+        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> MapToMenuVariantList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariant); }
 
-        public global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant[] MapToMenuVariantArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariant); }
+        public global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant[] MapToMenuVariantArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariant); }
 
-        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> MapToMenuVariantHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariant); }
+        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> MapToMenuVariantHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariant); }
 
-        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO> MapToMenuVariantDTOList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToListOrEmpty(source, MapToMenuVariantDTO); }
+        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO> MapToMenuVariantDTOList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariantDTO); }
 
-        public global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO[] MapToMenuVariantDTOArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantDTO); }
+        public global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO[] MapToMenuVariantDTOArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantDTO); }
 
-        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO> MapToMenuVariantDTOHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantDTO); }
+        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO> MapToMenuVariantDTOHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantDTO); }
 
-        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO> MapToMenuVariantListDTOList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToListOrEmpty(source, MapToMenuVariantListDTO); }
+        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO> MapToMenuVariantListDTOList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariantListDTO); }
 
-        public global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO[] MapToMenuVariantListDTOArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantListDTO); }
+        public global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO[] MapToMenuVariantListDTOArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantListDTO); }
 
-        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO> MapToMenuVariantListDTOHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantListDTO); }
+        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO> MapToMenuVariantListDTOHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantListDTO); }
 
-        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel> MapToMenuVariantCosmosModelList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToListOrEmpty(source, MapToMenuVariantCosmosModel); }
+        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel> MapToMenuVariantCosmosModelList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariantCosmosModel); }
 
-        public global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel[] MapToMenuVariantCosmosModelArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantCosmosModel); }
+        public global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel[] MapToMenuVariantCosmosModelArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantCosmosModel); }
 
-        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel> MapToMenuVariantCosmosModelHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantCosmosModel); }
+        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel> MapToMenuVariantCosmosModelHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantCosmosModel); }
 
-        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel> MapToMenuVariantDuckDBModelList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToListOrEmpty(source, MapToMenuVariantDuckDBModel); }
+        public global::System.Collections.Generic.List<global::VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel> MapToMenuVariantDuckDBModelList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariantDuckDBModel); }
 
-        public global::VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel[] MapToMenuVariantDuckDBModelArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantDuckDBModel); }
+        public global::VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel[] MapToMenuVariantDuckDBModelArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantDuckDBModel); }
 
-        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel> MapToMenuVariantDuckDBModelHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.Runtime.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantDuckDBModel); }
+        public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel> MapToMenuVariantDuckDBModelHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source) { return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantDuckDBModel); }
 
         public TDestination Map<TDestination>(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant> source)
         {

@@ -181,5 +181,101 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
     public global::VelsaRix.ADP.Models.Service.DuckDB.LabourRateMappingDuckDBModel MapToLabourRateMappingDuckDBModelOrNull(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping source)
         => source is null ? null : MapToLabourRateMappingDuckDBModel(source);
 
+    public TDestination MapOrNull<TDestination>(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping source) where TDestination : class
+    {
+        if (source is null) return null;
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping)) return (TDestination)(object)MapToLabourRateMapping(source);
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingDTO)) return (TDestination)(object)MapToLabourRateMappingDTO(source);
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingListDTO)) return (TDestination)(object)MapToLabourRateMappingListDTO(source);
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Models.Service.Cosmos.LabourRateMappingCosmosModel)) return (TDestination)(object)MapToLabourRateMappingCosmosModel(source);
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Models.Service.DuckDB.LabourRateMappingDuckDBModel)) return (TDestination)(object)MapToLabourRateMappingDuckDBModel(source);
+        throw new global::System.InvalidOperationException(
+            $"ShiftMapper: no map registered from 'VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping' to '{typeof(TDestination)}'. " +
+            "Add CreateMap<Source, Destination>() in your mapper's constructor.");
+    }
+
+    public global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping Map(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping source, global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping destination)
+    {
+        if (source is null) throw new global::System.ArgumentNullException(nameof(source));
+        if (destination is null) throw new global::System.ArgumentNullException(nameof(destination));
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
+        destination.BrandID = source.BrandID;
+        destination.LastReplicationStamp = source.LastReplicationStamp;
+        destination.LastReplicationDate = source.LastReplicationDate;
+        destination.CreateDate = source.CreateDate;
+        destination.LastSaveDate = source.LastSaveDate;
+        destination.CreatedByUserID = source.CreatedByUserID;
+        destination.LastSavedByUserID = source.LastSavedByUserID;
+        destination.IsDeleted = source.IsDeleted;
+        return destination;
+    }
+
+    public global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingDTO Map(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping source, global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingDTO destination)
+    {
+        if (source is null) throw new global::System.ArgumentNullException(nameof(source));
+        if (destination is null) throw new global::System.ArgumentNullException(nameof(destination));
+        destination.ID = ValueConverter.ToInvariantString<global::System.Int64>(source.ID);
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
+        destination.Brand = source.BrandID is { } Brand ? new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ValueConverter.ToInvariantString((global::System.Int64?)Brand) } : null;
+        destination.CreateDate = source.CreateDate;
+        destination.LastSaveDate = source.LastSaveDate;
+        destination.CreatedByUserID = ValueConverter.ToInvariantString<global::System.Int64>(source.CreatedByUserID);
+        destination.LastSavedByUserID = ValueConverter.ToInvariantString<global::System.Int64>(source.LastSavedByUserID);
+        destination.IsDeleted = source.IsDeleted;
+        return destination;
+    }
+
+    public global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingListDTO Map(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping source, global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingListDTO destination)
+    {
+        if (source is null) throw new global::System.ArgumentNullException(nameof(source));
+        if (destination is null) throw new global::System.ArgumentNullException(nameof(destination));
+        destination.ID = ValueConverter.ToInvariantString<global::System.Int64>(source.ID);
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
+        destination.BrandID = ValueConverter.ToInvariantString<global::System.Int64>(source.BrandID);
+        destination.IsDeleted = source.IsDeleted;
+        return destination;
+    }
+
+    public global::VelsaRix.ADP.Models.Service.Cosmos.LabourRateMappingCosmosModel Map(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping source, global::VelsaRix.ADP.Models.Service.Cosmos.LabourRateMappingCosmosModel destination)
+    {
+        if (source is null) throw new global::System.ArgumentNullException(nameof(source));
+        if (destination is null) throw new global::System.ArgumentNullException(nameof(destination));
+        destination.id = ValueConverter.ToInvariantString<global::System.Int64>(source.ID);
+        destination.BrandID = source.BrandID;
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
+        destination.IsDeleted = source.IsDeleted;
+        return destination;
+    }
+
+    public global::VelsaRix.ADP.Models.Service.DuckDB.LabourRateMappingDuckDBModel Map(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping source, global::VelsaRix.ADP.Models.Service.DuckDB.LabourRateMappingDuckDBModel destination)
+    {
+        if (source is null) throw new global::System.ArgumentNullException(nameof(source));
+        if (destination is null) throw new global::System.ArgumentNullException(nameof(destination));
+        destination.ID = source.ID;
+        destination.BrandID = source.BrandID;
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
+        destination.IsDeleted = source.IsDeleted;
+        destination.LastSaveDate = source.LastSaveDate;
+        return destination;
+    }
+
+    public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping> source)
+    {
+        if (source is null) throw new global::System.ArgumentNullException(nameof(source));
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_LabourRateMapping_To_VelsaRix_ADP_Menus_Data_Entities_LabourRateMapping);
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingDTO)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_LabourRateMapping_To_VelsaRix_ADP_Menus_Shared_DTOs_LabourRateMapping_LabourRateMappingDTO);
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingListDTO)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_LabourRateMapping_To_VelsaRix_ADP_Menus_Shared_DTOs_LabourRateMapping_LabourRateMappingListDTO);
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Models.Service.Cosmos.LabourRateMappingCosmosModel)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_LabourRateMapping_To_VelsaRix_ADP_Models_Service_Cosmos_LabourRateMappingCosmosModel);
+        if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Models.Service.DuckDB.LabourRateMappingDuckDBModel)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_LabourRateMapping_To_VelsaRix_ADP_Models_Service_DuckDB_LabourRateMappingDuckDBModel);
+        throw new global::System.InvalidOperationException(
+            $"ShiftMapper: no map registered from 'VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping' to '{typeof(TDestination)}'. " +
+            "Add CreateMap<Source, Destination>() in your mapper's constructor.");
+    }
+
     #endregion
 }

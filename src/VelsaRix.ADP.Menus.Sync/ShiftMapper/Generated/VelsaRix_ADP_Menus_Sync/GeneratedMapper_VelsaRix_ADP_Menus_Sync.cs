@@ -15,7 +15,6 @@ using global::System.Linq.Expressions;
 using global::System.Threading;
 using global::System.Threading.Tasks;
 using global::ShiftMapper;
-using global::ShiftMapper.ApiControllers;
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
 {

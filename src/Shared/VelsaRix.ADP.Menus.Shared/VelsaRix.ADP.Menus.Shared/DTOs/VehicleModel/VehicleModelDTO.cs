@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails;
+using VelsaRix.ADP.Menus.Shared.DTOs.LabourRate;
 using VelsaRix.ADP.Models.Enums;
 using VelsaRix.ShiftEntity.Model.Dtos;
 
@@ -6,5 +9,11 @@ namespace VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel
     public class VehicleModelDTO:ShiftEntityViewAndUpsertDTO
     {
         public string Text { get; set; }
+        public string Name { get; set; }
+        public ShiftEntitySelectDTO Brand { get; set; }
+        public decimal? LabourRate { get; set; }
+        public List<LabourRateByCountryDTO> LabourRates { get; set; }
+        public List<LabourDetailsDTO> LabourDetails { get; set; }
+        public List<VehicleModelDTOReplacementItem> ReplacementItems { get; set; }
     }
 }

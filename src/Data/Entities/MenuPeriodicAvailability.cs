@@ -1,0 +1,11 @@
+using VelsaRix.ShiftEntity.Core;
+
+namespace VelsaRix.ADP.Menus.Data.Entities
+{
+    public class MenuPeriodicAvailability : ShiftEntity<MenuPeriodicAvailability>
+    {
+        public long MenuVariantID { get; set; }
+        public MenuVariant MenuVariant { get; set; }
+        public long ServiceIntervalID { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using VelsaRix.ShiftEntity.Core;
+
+namespace VelsaRix.ADP.Menus.Data.Entities
+{
+    public class ReplacementItemVehicleModel : ShiftEntity<ReplacementItemVehicleModel>
+    {
+        public long ReplacementItemID { get; set; }
+        public ReplacementItem ReplacementItem { get; set; }
+        public long VehicleModelID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails
+{
+    public class LabourDetailsDTO
+    {
+        public string ServiceIntervalGroupID { get; set; }
+        public decimal AllowedTime { get; set; }
+        public decimal Consumable { get; set; }
+    }
+}

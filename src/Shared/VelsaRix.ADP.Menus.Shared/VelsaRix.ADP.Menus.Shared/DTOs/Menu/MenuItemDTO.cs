@@ -1,0 +1,9 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.Menu
+{
+    public class MenuItemDTO
+    {
+        public string ID { get; set; }
+        public string ReplacementItemVehicleModelID { get; set; }
+        public decimal StandaloneAllowedTime { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.Menu
+{
+    public class MenuReplacementItemDTO
+    {
+        public string ReplacementItemID { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem
+{
+    public class VariantItemDTO
+    {
+    }
+}

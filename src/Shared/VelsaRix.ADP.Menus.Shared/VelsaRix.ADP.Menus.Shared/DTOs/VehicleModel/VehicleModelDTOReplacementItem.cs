@@ -1,0 +1,8 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel
+{
+    public class VehicleModelDTOReplacementItem
+    {
+        public string ReplacementItemID { get; set; }
+        public string Name { get; set; }
+    }
+}

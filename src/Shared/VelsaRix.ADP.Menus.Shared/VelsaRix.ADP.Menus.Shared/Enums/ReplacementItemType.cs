@@ -1,0 +1,6 @@
+namespace VelsaRix.ADP.Menus.Shared.Enums
+{
+    public enum ReplacementItemType
+    {
+    }
+}
