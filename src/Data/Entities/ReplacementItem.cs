@@ -9,7 +9,7 @@ namespace VelsaRix.ADP.Menus.Data.Entities
         public string FriendlyName { get; set; }
         public ReplacementItemType Type { get; set; }
         public bool AllowMultiplePartNumbers { get; set; }
-        public decimal DefaultPartPriceMarginPercentage { get; set; }
+        public decimal? DefaultPartPriceMarginPercentage { get; set; }
         public string StandaloneLabourCode { get; set; }
         public string StandaloneOperationCode { get; set; }
         public long? StandaloneReplacementItemGroupID { get; set; }

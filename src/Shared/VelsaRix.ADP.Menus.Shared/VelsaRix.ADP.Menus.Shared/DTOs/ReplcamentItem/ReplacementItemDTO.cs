@@ -16,7 +16,7 @@ namespace VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem
         public string FriendlyName { get; set; }
         public ReplacementItemType Type { get; set; }
         public bool AllowMultiplePartNumbers { get; set; }
-        public decimal DefaultPartPriceMarginPercentage { get; set; }
+        public decimal? DefaultPartPriceMarginPercentage { get; set; }
         public string StandaloneLabourCode { get; set; }
         public string StandaloneOperationCode { get; set; }
         public ShiftEntitySelectDTO StandaloneReplacementItemGroup { get; set; }
