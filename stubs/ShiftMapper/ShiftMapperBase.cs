@@ -26,7 +26,7 @@ public sealed class MapDeclaration<TSource, TDestination>
 
     public MapDeclaration<TSource, TDestination> ForMember<TMember>(Expression<Func<TDestination, TMember>> destinationMember, Action<MemberDeclaration<TSource, TMember>> options)
     {
-        if (destinationMember.Body is not MemberExpression { Member: var member } || member.DeclaringType is null)
+        if (destinationMember.Body is not MemberExpression { Member: var member })
         {
             throw new ArgumentException("ForMember takes a member of the destination, as d => d.Member.", nameof(destinationMember));
         }

@@ -356,13 +356,13 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVersion_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVersion_MenuVersionDTO ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVersion_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVersion_MenuVersionDTO = Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion, global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionDTO>(
                     source => new global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionDTO()
                     {
-                        ID = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.ID),
+                        ID = ValueConverter.ToInvariantString<global::System.Int64>(source.ID),
                         Version = source.Version,
                         VersionDateTime = source.VersionDateTime,
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.CreatedByUserID),
-                        LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.LastSavedByUserID),
+                        CreatedByUserID = ValueConverter.ToInvariantString<global::System.Int64>(source.CreatedByUserID),
+                        LastSavedByUserID = ValueConverter.ToInvariantString<global::System.Int64>(source.LastSavedByUserID),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -376,7 +376,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVersion_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVersion_MenuVersionListDTO ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVersion_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVersion_MenuVersionListDTO = Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion, global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionListDTO>(
                     source => new global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionListDTO()
                     {
-                        ID = global::ShiftMapper.ValueConverter.ToInvariantString<long>(source.ID),
+                        ID = ValueConverter.ToInvariantString<global::System.Int64>(source.ID),
                         Version = source.Version,
                         VersionDateTime = source.VersionDateTime,
                         IsDeleted = source.IsDeleted,
@@ -422,7 +422,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemDTO ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemDTO = Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem, global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO>(
                     source => new global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO()
                     {
-                        ID = ValueConverter.ToInvariantString<long>(source.ID)!,
+                        ID = ValueConverter.ToInvariantString<global::System.Int64>(source.ID)!,
                         Name = source.Name,
                         FriendlyName = source.FriendlyName,
                         Type = source.Type,
@@ -430,11 +430,11 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                         DefaultPartPriceMarginPercentage = source.DefaultPartPriceMarginPercentage,
                         StandaloneOperationCode = source.StandaloneOperationCode,
                         StandaloneLabourCode = source.StandaloneLabourCode,
-                        StandaloneReplacementItemGroup = source.StandaloneReplacementItemGroupID != null ? new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ValueConverter.ToInvariantString<long>(source.StandaloneReplacementItemGroupID)!, Text = source.StandaloneReplacementItemGroup == null ? null : source.StandaloneReplacementItemGroup.Name } : null,
+                        StandaloneReplacementItemGroup = source.StandaloneReplacementItemGroupID != null ? new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ValueConverter.ToInvariantString<global::System.Int64>(source.StandaloneReplacementItemGroupID)!, Text = source.StandaloneReplacementItemGroup == null ? null : source.StandaloneReplacementItemGroup.Name } : null,
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = ValueConverter.ToInvariantString<long>(source.CreatedByUserID)!,
-                        LastSavedByUserID = ValueConverter.ToInvariantString<long>(source.LastSavedByUserID)!,
+                        CreatedByUserID = ValueConverter.ToInvariantString<global::System.Int64>(source.CreatedByUserID)!,
+                        LastSavedByUserID = ValueConverter.ToInvariantString<global::System.Int64>(source.LastSavedByUserID)!,
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -474,16 +474,16 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceInterval_To_VelsaRix_ADP_Menus_Shared_DTOs_ServiceInterval_ServiceIntervalDTO ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceInterval_To_VelsaRix_ADP_Menus_Shared_DTOs_ServiceInterval_ServiceIntervalDTO = Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval, global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO>(
                     source => new global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO()
                     {
-                        ID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID),
+                        ID = ValueConverter.ToInvariantString(source.ID),
                         Code = source.Code,
                         FullName = source.FullName,
                         ValueInMeter = source.ValueInMeter,
                         Description = source.Description,
-                        ServiceIntervalGroup = new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = global::ShiftMapper.ValueConverter.ToInvariantString(source.ServiceIntervalGroupID), Text = source.ServiceIntervalGroup == null ? null : source.ServiceIntervalGroup.Name },
+                        ServiceIntervalGroup = new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ValueConverter.ToInvariantString(source.ServiceIntervalGroupID), Text = source.ServiceIntervalGroup == null ? null : source.ServiceIntervalGroup.Name },
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.CreatedByUserID),
-                        LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.LastSavedByUserID),
+                        CreatedByUserID = ValueConverter.ToInvariantString(source.CreatedByUserID),
+                        LastSavedByUserID = ValueConverter.ToInvariantString(source.LastSavedByUserID),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -567,14 +567,14 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Menus_Shared_DTOs_StandaloneReplacementItemGroup_StandaloneReplacementItemGroupDTO ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Menus_Shared_DTOs_StandaloneReplacementItemGroup_StandaloneReplacementItemGroupDTO = Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO>(
                     source => new global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO()
                     {
-                        ID = ValueConverter.ToInvariantString<long>(source.ID),
+                        ID = ValueConverter.ToInvariantString<global::System.Int64>(source.ID),
                         Name = source.Name,
                         MenuCode = source.MenuCode,
                         LabourCode = source.LabourCode,
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = ValueConverter.ToInvariantString<long>(source.CreatedByUserID),
-                        LastSavedByUserID = ValueConverter.ToInvariantString<long>(source.LastSavedByUserID),
+                        CreatedByUserID = ValueConverter.ToInvariantString<global::System.Int64>(source.CreatedByUserID),
+                        LastSavedByUserID = ValueConverter.ToInvariantString<global::System.Int64>(source.LastSavedByUserID),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -588,14 +588,14 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_VehicleModel_To_VelsaRix_ADP_Menus_Shared_DTOs_VehicleModel_VehicleModelDTO ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_VehicleModel_To_VelsaRix_ADP_Menus_Shared_DTOs_VehicleModel_VehicleModelDTO = Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.VehicleModel, global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelDTO>(
                     source => new global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelDTO()
                     {
-                        ID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID),
+                        ID = ValueConverter.ToInvariantString(source.ID),
                         Name = source.Name,
-                        Brand = (source.BrandID.HasValue == false) ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO() { Value = global::ShiftMapper.ValueConverter.ToInvariantString(source.BrandID) },
+                        Brand = (source.BrandID.HasValue == false) ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO() { Value = ValueConverter.ToInvariantString(source.BrandID) },
                         LabourRate = source.LabourRate,
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.CreatedByUserID),
-                        LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.LastSavedByUserID),
+                        CreatedByUserID = ValueConverter.ToInvariantString(source.CreatedByUserID),
+                        LastSavedByUserID = ValueConverter.ToInvariantString(source.LastSavedByUserID),
                         IsDeleted = source.IsDeleted,
                     },
                     new global::ShiftMapper.MapCustomizations.NestedBinding[] { new global::ShiftMapper.MapCustomizations.NestedBinding("LabourRates", "LabourRates", ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_VehicleModelLabourRate_To_VelsaRix_ADP_Menus_Shared_DTOs_LabourRate_LabourRateByCountryDTO, "ToList", false), new global::ShiftMapper.MapCustomizations.NestedBinding("LabourDetails", "LabourDetails", ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_VehicleModelLabourDetails_To_VelsaRix_ADP_Menus_Shared_DTOs_LabourDetails_LabourDetailsDTO, "ToList", false) }));
@@ -658,7 +658,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                     {
                         Code = source.Code,
                         BrandAbbreviation = source.BrandAbbreviation,
-                        BrandID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.Brand == null ? null : source.Brand.Value, "BrandMappingDTO.Brand.Value -> BrandMapping.BrandID"),
+                        BrandID = ValueConverter.ParseOrNull<global::System.Int64>(source.Brand == null ? null : source.Brand.Value, "BrandMappingDTO.Brand.Value -> BrandMapping.BrandID"),
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
             }
@@ -673,11 +673,11 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                     {
                         LabourRate = source.LabourRate.GetValueOrDefault(),
                         Code = source.Code,
-                        BrandID = ValueConverter.ParseOrNull<long>(source.Brand != null ? source.Brand.Value : null, "LabourRateMappingDTO.Brand.Value -> LabourRateMapping.BrandID"),
+                        BrandID = ValueConverter.ParseOrNull<global::System.Int64>(source.Brand != null ? source.Brand.Value : null, "LabourRateMappingDTO.Brand.Value -> LabourRateMapping.BrandID"),
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "LabourRateMappingDTO.CreatedByUserID -> LabourRateMapping.CreatedByUserID"),
-                        LastSavedByUserID = ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "LabourRateMappingDTO.LastSavedByUserID -> LabourRateMapping.LastSavedByUserID"),
+                        CreatedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "LabourRateMappingDTO.CreatedByUserID -> LabourRateMapping.CreatedByUserID"),
+                        LastSavedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "LabourRateMappingDTO.LastSavedByUserID -> LabourRateMapping.LastSavedByUserID"),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -692,11 +692,11 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                     source => new global::VelsaRix.ADP.Menus.Data.Entities.Menu()
                     {
                         BasicModelCode = source.BasicModelCode,
-                        VehicleModelID = ValueConverter.ParseOrNull<long>(source.VehicleModel != null ? source.VehicleModel.Value : null, "MenuDTO.VehicleModel.Value -> Menu.VehicleModelID"),
+                        VehicleModelID = ValueConverter.ParseOrNull<global::System.Int64>(source.VehicleModel != null ? source.VehicleModel.Value : null, "MenuDTO.VehicleModel.Value -> Menu.VehicleModelID"),
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "MenuDTO.CreatedByUserID -> Menu.CreatedByUserID"),
-                        LastSavedByUserID = ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "MenuDTO.LastSavedByUserID -> Menu.LastSavedByUserID"),
+                        CreatedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "MenuDTO.CreatedByUserID -> Menu.CreatedByUserID"),
+                        LastSavedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "MenuDTO.LastSavedByUserID -> Menu.LastSavedByUserID"),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -714,8 +714,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                         VersionDateTime = source.VersionDateTime,
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "MenuVersionDTO.CreatedByUserID -> MenuVersion.CreatedByUserID"),
-                        LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "MenuVersionDTO.LastSavedByUserID -> MenuVersion.LastSavedByUserID"),
+                        CreatedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "MenuVersionDTO.CreatedByUserID -> MenuVersion.CreatedByUserID"),
+                        LastSavedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "MenuVersionDTO.LastSavedByUserID -> MenuVersion.LastSavedByUserID"),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -736,8 +736,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                         ServiceIntervalGroupID = Customizations.ConversionWithMapping<string, long>(typeof(global::VelsaRix.ShiftEntity.Core.Mapping.ShiftEntityConversions))((source.ServiceIntervalGroup == null ? null : source.ServiceIntervalGroup.Value), "ServiceIntervalDTO.ServiceIntervalGroup.Value -> ServiceInterval.ServiceIntervalGroupID"),
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID"),
-                        LastSavedByUserID = ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID"),
+                        CreatedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID"),
+                        LastSavedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID"),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -756,8 +756,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                         LabourDescription = source.LabourDescription,
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID"),
-                        LastSavedByUserID = ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID"),
+                        CreatedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID"),
+                        LastSavedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID"),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
@@ -776,8 +776,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                         LabourCode = source.LabourCode,
                         CreateDate = source.CreateDate,
                         LastSaveDate = source.LastSaveDate,
-                        CreatedByUserID = ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "StandaloneReplacementItemGroupDTO.CreatedByUserID -> StandaloneReplacementItemGroup.CreatedByUserID"),
-                        LastSavedByUserID = ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "StandaloneReplacementItemGroupDTO.LastSavedByUserID -> StandaloneReplacementItemGroup.LastSavedByUserID"),
+                        CreatedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "StandaloneReplacementItemGroupDTO.CreatedByUserID -> StandaloneReplacementItemGroup.CreatedByUserID"),
+                        LastSavedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "StandaloneReplacementItemGroupDTO.LastSavedByUserID -> StandaloneReplacementItemGroup.LastSavedByUserID"),
                         IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
