@@ -7,6 +7,7 @@ using VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping;
 using VelsaRix.ADP.Menus.Shared.DTOs.Menu;
 using VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant;
 using VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion;
+using VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem;
 using VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval;
 using VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel;
 using VelsaRix.ADP.Models.Service.Cosmos;
@@ -56,6 +57,8 @@ public class ProjectionTests
         { () => Mapper.MapToBrandMappingListDTO(new BrandMapping { ID = 2, BrandID = 7 }), () => Q(new BrandMapping { ID = 2, BrandID = 7 }).ProjectTo<BrandMappingListDTO>(Mapper).Single() },
         { () => Mapper.MapToMenuVersionListDTO(new MenuVersion { ID = 2, Version = 3 }), () => Q(new MenuVersion { ID = 2, Version = 3 }).ProjectTo<MenuVersionListDTO>(Mapper).Single() },
         { () => Mapper.MapToServiceInterval(Interval()), () => Q(Interval()).ProjectTo<ServiceInterval>(Mapper).Single() },
+        { () => Mapper.MapToReplacementItemListDTO(new ReplacementItem { ID = 3, StandaloneReplacementItemGroupID = 5 }), () => Q(new ReplacementItem { ID = 3, StandaloneReplacementItemGroupID = 5 }).ProjectTo<ReplacementItemListDTO>(Mapper).Single() },
+        { () => Mapper.MapToBrandMapping(new BrandMappingDTO { Code = "VW", CreatedByUserID = "4", IsDeleted = true }), () => Q(new BrandMappingDTO { Code = "VW", CreatedByUserID = "4", IsDeleted = true }).ProjectTo<BrandMapping>(Mapper).Single() },
     };
 
     [Theory]

@@ -659,6 +659,11 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                         Code = source.Code,
                         BrandAbbreviation = source.BrandAbbreviation,
                         BrandID = ValueConverter.ParseOrNull<global::System.Int64>(source.Brand == null ? null : source.Brand.Value, "BrandMappingDTO.Brand.Value -> BrandMapping.BrandID"),
+                        CreateDate = source.CreateDate,
+                        LastSaveDate = source.LastSaveDate,
+                        CreatedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "BrandMappingDTO.CreatedByUserID -> BrandMapping.CreatedByUserID"),
+                        LastSavedByUserID = ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "BrandMappingDTO.LastSavedByUserID -> BrandMapping.LastSavedByUserID"),
+                        IsDeleted = source.IsDeleted,
                     },
                     global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
             }
