@@ -11,13 +11,13 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
             get
             {
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO = base.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO>(
-                (global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO>>)(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO
+                source => new global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO
                 {
                     ID = source.ID.ToString(),
                     BasicModelCode = source.BasicModelCode,
                     BrandID = source.BrandID.HasValue ? source.BrandID.Value.ToString() : null,
                     IsDeleted = source.IsDeleted,
-                }), global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
+                }, global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
             }
         }
 
@@ -26,14 +26,14 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
             get
             {
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Models_Service_DuckDB_MenuDuckDBModel ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Models_Service_DuckDB_MenuDuckDBModel = base.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel>(
-                (global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel>>)(source => new global::VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel
+                source => new global::VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel
                 {
                     ID = source.ID,
                     BasicModelCode = source.BasicModelCode,
                     VehicleModelID = source.VehicleModelID,
                     IsDeleted = source.IsDeleted,
                     LastSaveDate = source.LastSaveDate,
-                }), global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
+                }, global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()));
             }
         }
 

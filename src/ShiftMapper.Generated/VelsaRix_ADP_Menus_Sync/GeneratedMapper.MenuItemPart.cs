@@ -20,9 +20,9 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
     {
         if (source is null) global::System.ArgumentNullException.ThrowIfNull(source);
         if (destination is null) global::System.ArgumentNullException.ThrowIfNull(destination);
-        destination.id = ValueConverter.ToInvariantString<long>(((global::VelsaRix.ShiftEntity.Core.ShiftEntityBase)source).ID);
+        destination.id = ValueConverter.ToInvariantString<long>(source.ID);
         destination.StandaloneAllowedTime = source.StandaloneAllowedTime;
-        destination.IsDeleted = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem>)source).IsDeleted;
+        destination.IsDeleted = source.IsDeleted;
         destination.BasicModelCode = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_BasicModelCode ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_BasicModelCode = base.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel, string>("BasicModelCode")))(source);
         destination.MenuItemID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_MenuItemID ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_MenuItemID = base.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel, long>("MenuItemID")))(source);
         destination.VariantID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_VariantID ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuItem_To_VelsaRix_ADP_Models_Service_Cosmos_MenuItemCosmosModel_VariantID = base.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem, global::VelsaRix.ADP.Models.Service.Cosmos.MenuItemCosmosModel, long>("VariantID")))(source);
@@ -36,12 +36,12 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
     {
         if (source is null) global::System.ArgumentNullException.ThrowIfNull(source);
         if (destination is null) global::System.ArgumentNullException.ThrowIfNull(destination);
-        destination.ID = ((global::VelsaRix.ShiftEntity.Core.ShiftEntityBase)source).ID;
+        destination.ID = source.ID;
         destination.MenuVariantID = source.MenuVariantID;
         destination.ReplacementItemVehicleModelID = source.ReplacementItemVehicleModelID;
         destination.StandaloneAllowedTime = source.StandaloneAllowedTime;
-        destination.IsDeleted = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem>)source).IsDeleted;
-        destination.LastSaveDate = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItem>)source).LastSaveDate;
+        destination.IsDeleted = source.IsDeleted;
+        destination.LastSaveDate = source.LastSaveDate;
         return destination;
     }
 
@@ -85,7 +85,7 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
             SortOrder = source.SortOrder,
             PeriodicQuantity = source.PeriodicQuantity,
             StandaloneQuantity = source.StandaloneQuantity,
-            IsDeleted = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItemPart>)source).IsDeleted,
+            IsDeleted = source.IsDeleted,
             CountryPrices = ValueConverter.ToListOrEmpty(source.CountryPrices, (item) => MapToMenuPartCountryPriceCosmosModel(item))
         };
     }
@@ -95,14 +95,14 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         if (source is null) global::System.ArgumentNullException.ThrowIfNull(source);
         return new MenuItemPartDuckDBModel()
         {
-            ID = ((global::VelsaRix.ShiftEntity.Core.ShiftEntityBase)source).ID,
+            ID = source.ID,
             MenuItemID = source.MenuItemID,
             SortOrder = source.SortOrder,
             PartNumber = source.PartNumber,
             PeriodicQuantity = source.PeriodicQuantity,
             StandaloneQuantity = source.StandaloneQuantity,
-            IsDeleted = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItemPart>)source).IsDeleted,
-            LastSaveDate = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItemPart>)source).LastSaveDate
+            IsDeleted = source.IsDeleted,
+            LastSaveDate = source.LastSaveDate
         };
     }
 
@@ -159,7 +159,7 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         destination.SortOrder = source.SortOrder;
         destination.PeriodicQuantity = source.PeriodicQuantity;
         destination.StandaloneQuantity = source.StandaloneQuantity;
-        destination.IsDeleted = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItemPart>)source).IsDeleted;
+        destination.IsDeleted = source.IsDeleted;
         destination.CountryPrices = ValueConverter.ToListOrEmpty(source.CountryPrices, (item) => MapToMenuPartCountryPriceCosmosModel(item));
         return destination;
     }
@@ -168,14 +168,14 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
     {
         if (source is null) global::System.ArgumentNullException.ThrowIfNull(source);
         if (destination is null) global::System.ArgumentNullException.ThrowIfNull(destination);
-        destination.ID = ((global::VelsaRix.ShiftEntity.Core.ShiftEntityBase)source).ID;
+        destination.ID = source.ID;
         destination.MenuItemID = source.MenuItemID;
         destination.SortOrder = source.SortOrder;
         destination.PartNumber = source.PartNumber;
         destination.PeriodicQuantity = source.PeriodicQuantity;
         destination.StandaloneQuantity = source.StandaloneQuantity;
-        destination.IsDeleted = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItemPart>)source).IsDeleted;
-        destination.LastSaveDate = ((global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.MenuItemPart>)source).LastSaveDate;
+        destination.IsDeleted = source.IsDeleted;
+        destination.LastSaveDate = source.LastSaveDate;
         return destination;
     }
 

@@ -116,7 +116,7 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         if (source is null) throw new ArgumentNullException(nameof(source));
         return new VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupDTO
         {
-            ID = ValueConverter.ToInvariantString((long)source.ID),
+            ID = ValueConverter.ToInvariantString(source.ID),
             Name = source.Name,
             LabourCode = source.LabourCode,
             LabourDescription = source.LabourDescription,
@@ -133,7 +133,7 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         if (source is null) throw new ArgumentNullException(nameof(source));
         return new VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupListDTO
         {
-            ID = ValueConverter.ToInvariantString((long)source.ID),
+            ID = ValueConverter.ToInvariantString(source.ID),
             Name = source.Name,
             LabourCode = source.LabourCode,
             LabourDescription = source.LabourDescription,
@@ -146,7 +146,7 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         if (source is null) throw new ArgumentNullException(nameof(source));
         return new VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalGroupCosmosModel
         {
-            id = ValueConverter.ToInvariantString((long)source.ID),
+            id = ValueConverter.ToInvariantString(source.ID),
             LabourCode = source.LabourCode,
             IsDeleted = source.IsDeleted,
             ServiceIntervalGroupID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_Cosmos_ServiceIntervalGroupCosmosModel_ServiceIntervalGroupID ??= Customizations.Value<VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalGroupCosmosModel, long>("ServiceIntervalGroupID")).Invoke(source),
