@@ -221,9 +221,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
             destination.CreatedByUserID = ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "MenuVariantDTO.CreatedByUserID -> MenuVariant.CreatedByUserID");
             destination.LastSavedByUserID = ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "MenuVariantDTO.LastSavedByUserID -> MenuVariant.LastSavedByUserID");
             destination.IsDeleted = source.IsDeleted;
-            VelsaRix.ADP.Menus.Data.Entities.MenuVariant mapped = destination;
-            this.Customizations.RunAfter(source, mapped);
-            return mapped;
+            this.Customizations.RunAfter(source, destination);
+            return destination;
         }
 
         public TDestination Map<TDestination>(VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO source)

@@ -19,7 +19,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 throw new ArgumentNullException(nameof(source));
             }
 
-            global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem __d = new global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem
+            global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem destination = new global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem
             {
                 Name = source.Name,
                 FriendlyName = source.FriendlyName,
@@ -35,12 +35,12 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 LastReplicationStamp = source.LastReplicationStamp,
                 LastReplicationDate = source.LastReplicationDate,
             };
-            __d.CreateDate = source.CreateDate;
-            __d.LastSaveDate = source.LastSaveDate;
-            __d.CreatedByUserID = source.CreatedByUserID;
-            __d.LastSavedByUserID = source.LastSavedByUserID;
-            __d.IsDeleted = source.IsDeleted;
-            return __d;
+            destination.CreateDate = source.CreateDate;
+            destination.LastSaveDate = source.LastSaveDate;
+            destination.CreatedByUserID = source.CreatedByUserID;
+            destination.LastSavedByUserID = source.LastSavedByUserID;
+            destination.IsDeleted = source.IsDeleted;
+            return destination;
         }
 
         public global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO MapToReplacementItemDTO(global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem source)
@@ -50,25 +50,25 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 throw new ArgumentNullException(nameof(source));
             }
 
-            global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO __d = new global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO
+            global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO destination = new global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO
             {
                 StandaloneReplacementItemGroup = source.StandaloneReplacementItemGroupID is not null ? new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ValueConverter.ToInvariantString<long>(source.StandaloneReplacementItemGroupID), Text = source.StandaloneReplacementItemGroup?.Name } : null,
             };
-            __d.ID = ValueConverter.ToInvariantString<long>(source.ID);
-            __d.Name = source.Name;
-            __d.FriendlyName = source.FriendlyName;
-            __d.Type = source.Type;
-            __d.AllowMultiplePartNumbers = source.AllowMultiplePartNumbers;
-            __d.DefaultPartPriceMarginPercentage = source.DefaultPartPriceMarginPercentage;
-            __d.StandaloneOperationCode = source.StandaloneOperationCode;
-            __d.StandaloneLabourCode = source.StandaloneLabourCode;
-            __d.CreateDate = source.CreateDate;
-            __d.LastSaveDate = source.LastSaveDate;
-            __d.CreatedByUserID = ValueConverter.ToInvariantString<long>(source.CreatedByUserID);
-            __d.LastSavedByUserID = ValueConverter.ToInvariantString<long>(source.LastSavedByUserID);
-            __d.IsDeleted = source.IsDeleted;
-            __d.ServiceIntervalGroups = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemDTO_ServiceIntervalGroups ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemDTO_ServiceIntervalGroups = Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem, global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO, System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ServiceIntervalGroupReplacaementItemDTO>>("ServiceIntervalGroups")))(source);
-            return __d;
+            destination.ID = ValueConverter.ToInvariantString<long>(source.ID);
+            destination.Name = source.Name;
+            destination.FriendlyName = source.FriendlyName;
+            destination.Type = source.Type;
+            destination.AllowMultiplePartNumbers = source.AllowMultiplePartNumbers;
+            destination.DefaultPartPriceMarginPercentage = source.DefaultPartPriceMarginPercentage;
+            destination.StandaloneOperationCode = source.StandaloneOperationCode;
+            destination.StandaloneLabourCode = source.StandaloneLabourCode;
+            destination.CreateDate = source.CreateDate;
+            destination.LastSaveDate = source.LastSaveDate;
+            destination.CreatedByUserID = ValueConverter.ToInvariantString<long>(source.CreatedByUserID);
+            destination.LastSavedByUserID = ValueConverter.ToInvariantString<long>(source.LastSavedByUserID);
+            destination.IsDeleted = source.IsDeleted;
+            destination.ServiceIntervalGroups = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemDTO_ServiceIntervalGroups ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemDTO_ServiceIntervalGroups = Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem, global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO, System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ServiceIntervalGroupReplacaementItemDTO>>("ServiceIntervalGroups")))(source);
+            return destination;
         }
 
         public global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemListDTO MapToReplacementItemListDTO(global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem source)
@@ -78,19 +78,19 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 throw new ArgumentNullException(nameof(source));
             }
 
-            global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemListDTO __d = new global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemListDTO
+            global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemListDTO destination = new global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemListDTO
             {
                 StandaloneReplacementItemGroup = source.StandaloneReplacementItemGroupID is not null ? new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ValueConverter.ToInvariantString<long>(source.StandaloneReplacementItemGroupID), Text = source.StandaloneReplacementItemGroup?.Name } : null,
             };
-            __d.ID = ValueConverter.ToInvariantString<long>(source.ID);
-            __d.Name = source.Name;
-            __d.Type = source.Type;
-            __d.AllowMultiplePartNumbers = source.AllowMultiplePartNumbers;
-            __d.DefaultPartPriceMarginPercentage = source.DefaultPartPriceMarginPercentage;
-            __d.StandaloneOperationCode = source.StandaloneOperationCode;
-            __d.StandaloneLabourCode = source.StandaloneLabourCode;
-            __d.IsDeleted = source.IsDeleted;
-            return __d;
+            destination.ID = ValueConverter.ToInvariantString<long>(source.ID);
+            destination.Name = source.Name;
+            destination.Type = source.Type;
+            destination.AllowMultiplePartNumbers = source.AllowMultiplePartNumbers;
+            destination.DefaultPartPriceMarginPercentage = source.DefaultPartPriceMarginPercentage;
+            destination.StandaloneOperationCode = source.StandaloneOperationCode;
+            destination.StandaloneLabourCode = source.StandaloneLabourCode;
+            destination.IsDeleted = source.IsDeleted;
+            return destination;
         }
 
         public global::VelsaRix.ADP.Models.Service.Cosmos.ReplacementItemCosmosModel MapToReplacementItemCosmosModel(global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem source)

@@ -77,8 +77,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
         public global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemServiceIntervalGroupDuckDBModel MapToReplacementItemServiceIntervalGroupDuckDBModel(global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemServiceIntervalGroup source)
         {
             if (source is null) throw new ArgumentNullException("source");
-            var destination = new global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemServiceIntervalGroupDuckDBModel { ID = source.ID, ReplacementItemID = source.ReplacementItemID, ServiceIntervalGroupID = source.ServiceIntervalGroupID, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate };
-            return destination;
+            return new global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemServiceIntervalGroupDuckDBModel { ID = source.ID, ReplacementItemID = source.ReplacementItemID, ServiceIntervalGroupID = source.ServiceIntervalGroupID, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate };
         }
         /// <summary>
         /// Maps a VelsaRix.ADP.Menus.Data.Entities.ReplacementItemServiceIntervalGroup to VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemServiceIntervalGroupDuckDBModel, constructing the destination.

@@ -7,7 +7,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
     {
         get
         {
-            return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup_To_VelsaRix_ADP_Menus_Shared_DTOs_ServiceIntervalGroup_ServiceIntervalGroupListDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupListDTO>((global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupListDTO>>)(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupListDTO() { ID = source.ID.ToString(), Name = source.Name, LabourCode = source.LabourCode, LabourDescription = source.LabourDescription, IsDeleted = source.IsDeleted }), global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>());
+            return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup_To_VelsaRix_ADP_Menus_Shared_DTOs_ServiceIntervalGroup_ServiceIntervalGroupListDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupListDTO>(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupListDTO() { ID = source.ID.ToString(), Name = source.Name, LabourCode = source.LabourCode, LabourDescription = source.LabourDescription, IsDeleted = source.IsDeleted }, global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>());
         }
     }
 
@@ -15,7 +15,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
     {
         get
         {
-            return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_Cosmos_ServiceIntervalGroupCosmosModel ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalGroupCosmosModel>((global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalGroupCosmosModel>>)(source => new global::VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalGroupCosmosModel() { id = source.ID.ToString(), LabourCode = source.LabourCode, IsDeleted = source.IsDeleted }), global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>());
+            return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_Cosmos_ServiceIntervalGroupCosmosModel ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalGroupCosmosModel>(source => new global::VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalGroupCosmosModel() { id = source.ID.ToString(), LabourCode = source.LabourCode, IsDeleted = source.IsDeleted }, global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>());
         }
     }
 
@@ -23,7 +23,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
     {
         get
         {
-            return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_DuckDB_ServiceIntervalGroupDuckDBModel ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Models.Service.DuckDB.ServiceIntervalGroupDuckDBModel>((global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Models.Service.DuckDB.ServiceIntervalGroupDuckDBModel>>)(source => new global::VelsaRix.ADP.Models.Service.DuckDB.ServiceIntervalGroupDuckDBModel() { ID = source.ID, LabourCode = source.LabourCode, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate }), global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>());
+            return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_DuckDB_ServiceIntervalGroupDuckDBModel ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup, global::VelsaRix.ADP.Models.Service.DuckDB.ServiceIntervalGroupDuckDBModel>(source => new global::VelsaRix.ADP.Models.Service.DuckDB.ServiceIntervalGroupDuckDBModel() { ID = source.ID, LabourCode = source.LabourCode, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate }, global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>());
         }
     }
 
@@ -61,59 +61,59 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
     public global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup MapToStandaloneReplacementItemGroup(global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup? source)
     {
         if (source is null) throw new global::System.ArgumentNullException(nameof(source));
-        var d_ = new global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup() { Name = source.Name, MenuCode = source.MenuCode, LabourCode = source.LabourCode, ReplacementItems = source.ReplacementItems, LastReplicationStamp = source.LastReplicationStamp, LastReplicationDate = source.LastReplicationDate };
-        d_.CreateDate = source.CreateDate;
-        d_.LastSaveDate = source.LastSaveDate;
-        d_.CreatedByUserID = source.CreatedByUserID;
-        d_.LastSavedByUserID = source.LastSavedByUserID;
-        d_.IsDeleted = source.IsDeleted;
-        return d_;
+        var destination = new global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup() { Name = source.Name, MenuCode = source.MenuCode, LabourCode = source.LabourCode, ReplacementItems = source.ReplacementItems, LastReplicationStamp = source.LastReplicationStamp, LastReplicationDate = source.LastReplicationDate };
+        destination.CreateDate = source.CreateDate;
+        destination.LastSaveDate = source.LastSaveDate;
+        destination.CreatedByUserID = source.CreatedByUserID;
+        destination.LastSavedByUserID = source.LastSavedByUserID;
+        destination.IsDeleted = source.IsDeleted;
+        return destination;
     }
 
     public global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO MapToStandaloneReplacementItemGroupDTO(global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup? source)
     {
         if (source is null) throw new global::System.ArgumentNullException(nameof(source));
-        var d_ = new global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO();
-        d_.ID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
-        d_.Name = source.Name;
-        d_.MenuCode = source.MenuCode;
-        d_.LabourCode = source.LabourCode;
-        d_.CreateDate = source.CreateDate;
-        d_.LastSaveDate = source.LastSaveDate;
-        d_.CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.CreatedByUserID);
-        d_.LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.LastSavedByUserID);
-        d_.IsDeleted = source.IsDeleted;
-        return d_;
+        var destination = new global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO();
+        destination.ID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
+        destination.Name = source.Name;
+        destination.MenuCode = source.MenuCode;
+        destination.LabourCode = source.LabourCode;
+        destination.CreateDate = source.CreateDate;
+        destination.LastSaveDate = source.LastSaveDate;
+        destination.CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.CreatedByUserID);
+        destination.LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.LastSavedByUserID);
+        destination.IsDeleted = source.IsDeleted;
+        return destination;
     }
 
     public global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupListDTO MapToStandaloneReplacementItemGroupListDTO(global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup? source)
     {
         if (source is null) throw new global::System.ArgumentNullException(nameof(source));
-        var d_ = new global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupListDTO();
-        d_.ID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
-        d_.Name = source.Name;
-        d_.MenuCode = source.MenuCode;
-        d_.LabourCode = source.LabourCode;
-        d_.IsDeleted = source.IsDeleted;
-        return d_;
+        var destination = new global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupListDTO();
+        destination.ID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
+        destination.Name = source.Name;
+        destination.MenuCode = source.MenuCode;
+        destination.LabourCode = source.LabourCode;
+        destination.IsDeleted = source.IsDeleted;
+        return destination;
     }
 
     public global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel MapToStandaloneReplacementItemGroupCosmosModel(global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup? source)
     {
         if (source is null) throw new global::System.ArgumentNullException(nameof(source));
-        var d_ = new global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel() { Name = source.Name, MenuCode = source.MenuCode, LabourCode = source.LabourCode };
-        d_.id = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
-        d_.IsDeleted = source.IsDeleted;
-        d_.StandaloneReplacementItemGroupID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_Cosmos_StandaloneReplacementItemGroupCosmosModel_StandaloneReplacementItemGroupID ??= Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel, long>(nameof(global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel.StandaloneReplacementItemGroupID)))(source);
-        return d_;
+        var destination = new global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel() { Name = source.Name, MenuCode = source.MenuCode, LabourCode = source.LabourCode };
+        destination.id = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
+        destination.IsDeleted = source.IsDeleted;
+        destination.StandaloneReplacementItemGroupID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_Cosmos_StandaloneReplacementItemGroupCosmosModel_StandaloneReplacementItemGroupID ??= Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel, long>(nameof(global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel.StandaloneReplacementItemGroupID)))(source);
+        return destination;
     }
 
     public global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel MapToStandaloneReplacementItemGroupDuckDBModel(global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup? source)
     {
         if (source is null) throw new global::System.ArgumentNullException(nameof(source));
-        var d_ = new global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel() { ID = source.ID, Name = source.Name, MenuCode = source.MenuCode, LabourCode = source.LabourCode, IsDeleted = source.IsDeleted };
-        d_.LastSaveDate = source.LastSaveDate;
-        return d_;
+        var destination = new global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel() { ID = source.ID, Name = source.Name, MenuCode = source.MenuCode, LabourCode = source.LabourCode, IsDeleted = source.IsDeleted };
+        destination.LastSaveDate = source.LastSaveDate;
+        return destination;
     }
 
     public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup? source)

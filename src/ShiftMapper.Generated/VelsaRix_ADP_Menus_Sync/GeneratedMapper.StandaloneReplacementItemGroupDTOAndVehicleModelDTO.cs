@@ -26,7 +26,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
         public global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup MapToStandaloneReplacementItemGroup(global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO source)
         {
             if (source is null) throw new ArgumentNullException(nameof(source));
-            var destinationValue = new global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup
+            return new global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup
             {
                 Name = source.Name,
                 MenuCode = source.MenuCode,
@@ -36,7 +36,6 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 CreatedByUserID = ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "StandaloneReplacementItemGroupDTO.CreatedByUserID -> StandaloneReplacementItemGroup.CreatedByUserID"),
                 LastSavedByUserID = ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "StandaloneReplacementItemGroupDTO.LastSavedByUserID -> StandaloneReplacementItemGroup.LastSavedByUserID"),
                 IsDeleted = source.IsDeleted            };
-            return destinationValue;
         }
 
         public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO source)
@@ -147,9 +146,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 CreatedByUserID = ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "VehicleModelDTO.CreatedByUserID -> VehicleModel.CreatedByUserID"),
                 LastSavedByUserID = ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "VehicleModelDTO.LastSavedByUserID -> VehicleModel.LastSavedByUserID"),
                 IsDeleted = source.IsDeleted            };
-            var destinationLocal = destinationValue;
-            Customizations.RunAfter(source, destinationLocal);
-            return destinationLocal;
+            Customizations.RunAfter(source, destinationValue);
+            return destinationValue;
         }
 
         public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelDTO source)
@@ -252,10 +250,10 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 "Add CreateMap<Source, Destination>() in your mapper's constructor.");
         }
 
-        public new global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO MapToTagDTO(global::VelsaRix.ShiftEntity.Core.Tagging.Tag source)
+        public global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO MapToTagDTO(global::VelsaRix.ShiftEntity.Core.Tagging.Tag source)
         {
             if (source is null) throw new ArgumentNullException(nameof(source));
-            var destinationValue = new global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO
+            return new global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagDTO
             {
                 ID = ValueConverter.ToInvariantString<long>(source.ID),
                 Name = source.Name,
@@ -268,13 +266,12 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 LastSavedByUserID = ValueConverter.ToInvariantString<long>(source.LastSavedByUserID),
                 IsDeleted = source.IsDeleted
             };
-            return destinationValue;
         }
 
-        public new global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO MapToTagListDTO(global::VelsaRix.ShiftEntity.Core.Tagging.Tag source)
+        public global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO MapToTagListDTO(global::VelsaRix.ShiftEntity.Core.Tagging.Tag source)
         {
             if (source is null) throw new ArgumentNullException(nameof(source));
-            var destinationValue = new global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO
+            return new global::VelsaRix.ShiftEntity.Model.Dtos.Tagging.TagListDTO
             {
                 ID = ValueConverter.ToInvariantString<long>(source.ID),
                 Name = source.Name,
@@ -282,7 +279,6 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Sync
                 IntegrationID = source.IntegrationID,
                 IsDeleted = source.IsDeleted
             };
-            return destinationValue;
         }
 
     }
